@@ -149,7 +149,7 @@ namespace SimplePlc
             byte[] buf = new byte[1 * SDO_SIZE];
 
             buf[0] = (byte)(en ? 1 : 0);
-            Write_0x8800(1, (byte)PLC_DOWNLOAD_02_HEADER, buf, 0);
+            Write_0x8800(1, (byte)PLC_EN_SET_CMD_HEADER, buf, 0);
         }
     }
 

@@ -53,7 +53,7 @@ namespace SimplePlc
     public class Expression
     {
         /// <summary>
-        /// Upper limit of the port number range; the loaders here accept only up to 255.
+        /// Upper limit of the port number range; the loaders turn a larger number into 0.
         /// </summary>
         public const UInt32 PortNumberMax = 1023;
         public enum PortType: byte
@@ -211,9 +211,8 @@ namespace SimplePlc
                 Port = Expression.PortType.RY;
             }
             PortNum = Buffer[2] + ((UInt32)Buffer[3] << 8);
-            // The read accepts only port numbers 0 to 255 and turns anything larger into 0,
-            // although Update packs two bytes; e.g. bytes 2C 01 give 300, which loads as 0.
-            if (PortNum > 255)
+            // Port numbers above PortNumberMax load as 0; e.g. bytes 2C 01 give 300.
+            if (PortNum > Expression.PortNumberMax)
             {
                 PortNum = 0;
             }
@@ -415,9 +414,8 @@ namespace SimplePlc
                 Port = Expression.PortType.RY;
             }
             PortNum = Buffer[2] + ((UInt32)Buffer[3] << 8);
-            // Same 0 to 255 limit as the IF part: a port number above 255 loads as 0 even though
-            // Update writes two bytes.
-            if(PortNum > 255)
+            // Same limit as the IF part: a port number above PortNumberMax loads as 0.
+            if(PortNum > Expression.PortNumberMax)
             {
                 PortNum = 0;
             }
