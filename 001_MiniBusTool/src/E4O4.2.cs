@@ -38,6 +38,7 @@ namespace MiniBusTool
                     case "锁存数据":
                         {
                             txtltccnts[i].Text = GlobalVar.Ltccnt[slaveid - 1, i].ToString();
+                            txtsramcnts[i].Text = GlobalVar.Sramcnt[slaveid - 1, i].ToString();
                         }
                         break;
                     case "高速计数":

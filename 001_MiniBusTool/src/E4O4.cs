@@ -115,6 +115,9 @@ namespace MiniBusTool
             } 
             DataGridViewRow row = new DataGridViewRow();
             int newRowdex = dataGridView1.Rows.Add(row);
+            // Row 1 is a real row: Mono shows the cells of the grid's new-row line empty.
+            dataGridView1.AllowUserToAddRows = false;
+            dataGridView1.Rows.Add();
             dataGridView1.Rows[0].HeaderCell.Value = "编码器计数";
             // Rows.Add returns the index of the added row; on an empty grid that is 0, so this
             // labels row 1. A row at index 1 must already exist, or this line throws
@@ -203,7 +206,7 @@ namespace MiniBusTool
                     // The 2D comparator state is per module, not per channel, so these arrays are
                     // indexed by slaveid - 1 alone.
                     MiniEcatLib.Mb_E4O42DCmp_GetTrigFifoCnt(slaveid, ref GlobalVar._2DxtrgFifo[slaveid - 1], ref GlobalVar._2DytrgFifo[slaveid - 1]);
-                    MiniEcatLib.Mb_E4O42DCmp_GetTrigLTCPoint(slaveid, ref GlobalVar._2DxltcFifo[slaveid - 1], ref GlobalVar._2DxltcFifo[slaveid - 1]);
+                    MiniEcatLib.Mb_E4O42DCmp_GetTrigLTCPoint(slaveid, ref GlobalVar._2DxltcFifo[slaveid - 1], ref GlobalVar._2DyltcFifo[slaveid - 1]);
                 }
                 else if(tabControl1.SelectedIndex == 5)
                 {
@@ -217,10 +220,11 @@ namespace MiniBusTool
                 }
                 else if(tabControl1.SelectedIndex == 6)
                 {
-                    // One latch FIFO count per input channel, 0 to 3.
+                    // One latch FIFO count and one latch SRAM count per input channel, 0 to 3.
                     for (int chn = 0; chn < 4; chn++)
                     {
                         MiniEcatLib.Mb_E4O4LTC_GetFifoNum(slaveid, chn, ref GlobalVar.Ltccnt[slaveid - 1, chn]);
+                        MiniEcatLib.Mb_E4O4LTC_GetSramNum(slaveid, chn, ref GlobalVar.Sramcnt[slaveid - 1, chn]);
                     }
                 }
                 else if (tabControl1.SelectedIndex == 7)
