@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using E4O4VBDEMO.lctdevice;
+using lctdevice;
 using System.Runtime.CompilerServices;
 
 namespace E4O4VBDEMO
