@@ -52,8 +52,7 @@ namespace Tests
             Until(() => list.Items.Count >= slaveid);
             list.Items[slaveid - 1].Selected = true;
             Raise(list, "OnDoubleClick");
-            Form module = Application.OpenForms.Cast<Form>().Single(f => f is MiniBusTool.E4O4 && Equals(f.Tag, slaveid));
-            return module;
+            return Application.OpenForms.Cast<Form>().Single(f => f is MiniBusTool.E4O4 && Equals(f.Tag, slaveid));
         }
     }
 }

@@ -211,7 +211,7 @@ namespace SimplePlc
                 Port = Expression.PortType.RY;
             }
             PortNum = Buffer[2] + ((UInt32)Buffer[3] << 8);
-            // Port numbers above PortNumberMax load as 0; e.g. bytes 2C 01 give 300.
+            // Two bytes, little-endian (2C 01 gives 300); a number above PortNumberMax loads as 0.
             if (PortNum > Expression.PortNumberMax)
             {
                 PortNum = 0;

@@ -32,7 +32,7 @@ namespace lctdevice
 
     public static class MiniEcatLib
     {
-        public static readonly ConcurrentDictionary<int, E4O4Module> Modules = new ConcurrentDictionary<int, E4O4Module>();
+        static readonly ConcurrentDictionary<int, E4O4Module> Modules = new ConcurrentDictionary<int, E4O4Module>();
 
         /// <summary>The module at this slave id (1-based), made on first use.</summary>
         public static E4O4Module Module(int slave) => Modules.GetOrAdd(slave, id => new E4O4Module());
