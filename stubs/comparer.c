@@ -3,8 +3,10 @@
  * (no bus and no device here). Built to libcomparer.so, which Mono loads for "comparer.dll".
  * Only the calls the project makes: Init, SdoWrite and SdoRead. SdoWrite keeps a frame whose
  * CRC-16/CCITT (bytes 998-999, high byte first, over bytes 0-997) holds, per slave and index;
- * SdoRead hands back the frame last kept there.
+ * SdoRead hands back the frame last kept there. The number of slaves on the bus comes from the
+ * environment variable COMPARER_SLAVES (1 when unset), read by Init; writes to a slave beyond it fail.
  */
+#include <stdlib.h>
 #include <string.h>
 
 #define FRAME_SIZE 1000
@@ -19,6 +21,7 @@ typedef struct
 } kept_frame;
 
 static kept_frame kept[MAX_KEPT];
+static int slaves = 1;
 
 static unsigned short crc_ccitt(const unsigned char *buf, int len)
 {
@@ -50,17 +53,19 @@ static kept_frame *find(int slave_no, int index, int create)
     return 0;
 }
 
-/* Opens the one slave of this stand-in; what the device kept from before is gone. */
+/* Opens the slaves of this stand-in; what the device kept from before is gone. */
 int Init(void)
 {
+    const char *count = getenv("COMPARER_SLAVES");
+    slaves = count ? atoi(count) : 1;
     memset(kept, 0, sizeof(kept));
-    return 1;
+    return slaves;
 }
 
 /* Returns the working counter: 1 when the frame is kept, 0 when it is refused. */
 int SdoWrite(int slave_no, int index, int subIndex, int ca, int size, const unsigned char *pData, int timeOut)
 {
-    if (size != FRAME_SIZE)
+    if (slave_no > slaves || size != FRAME_SIZE)
         return 0;
     unsigned short crc = (unsigned short)((pData[FRAME_SIZE - 2] << 8) | pData[FRAME_SIZE - 1]);
     if (crc != crc_ccitt(pData, FRAME_SIZE - 2))

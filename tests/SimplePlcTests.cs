@@ -18,7 +18,7 @@ namespace Tests
             process.IfArray[0].Oper = Expression.Operator.Rising;
             process.IfArray[1].Enable = true;
             process.IfArray[1].Port = Expression.PortType.RY;
-            process.IfArray[1].PortNum = 12;
+            process.IfArray[1].PortNum = 700;
             process.IfArray[1].Oper = Expression.Operator.GreaterEqual;
             process.IfArray[1].Val = 1;
             process.IfArray[1].Log = Expression.Logic.OR;
@@ -48,7 +48,7 @@ namespace Tests
             Assert.Equal(1600, program.Buffer.Length);
             Exp_Program loaded = new Exp_Program();
             Assert.True(loaded.LoadFromBuffer(program.Buffer, 0, program.Buffer.Length));
-            Assert.Equal("(RX3==Rising)OR(RY12>=1)", loaded.ProcessArray[2].GetIfString());
+            Assert.Equal("(RX3==Rising)OR(RY700>=1)", loaded.ProcessArray[2].GetIfString());
             Assert.Equal("Set RY300; ", loaded.ProcessArray[2].GetThenString());
             Assert.False(loaded.ProcessArray[0].Enable());
         }
@@ -63,7 +63,7 @@ namespace Tests
             Assert.False(target.LoadFromBuffer(new byte[1700], 200, 1600));
             Assert.False(new Exp_IF().LoadFormBuffer(new byte[10], 1, 10));
             Assert.False(new Exp_THEN().LoadFromBuffer(new byte[10], 0, 9));
-            Assert.Equal("(RX3==Rising)OR(RY12>=1)", target.ProcessArray[2].GetIfString());
+            Assert.Equal("(RX3==Rising)OR(RY700>=1)", target.ProcessArray[2].GetIfString());
         }
 
         [Fact]
@@ -73,7 +73,7 @@ namespace Tests
             Plc plc = new Plc();
             Assert.False(plc.PLC_read_back());
 
-            plc.PLC_down_01(program.Buffer, 0);
+            Assert.True(plc.PLC_down_01(program.Buffer, 0));
             byte[] frame1 = KeptFrame();
             Assert.Equal(Plc.PLC_DOWNLOAD_01_HEADER, frame1[0]);
             Assert.Equal(program.Buffer.Take(800), frame1.Skip(4).Take(800));
@@ -90,13 +90,31 @@ namespace Tests
             Assert.Equal(program.Buffer, plc.ProgramData);
             Assert.Equal(0, plc.Info.Error);
 
-            plc.PLC_Enable(true);
+            Assert.True(plc.PLC_Enable(true));
             byte[] enable = KeptFrame();
             Assert.Equal(Plc.PLC_EN_SET_CMD_HEADER, enable[0]);
             Assert.Equal(1, enable[4]);
             // The device answers the enable frame's command, which is no program block.
             Assert.False(plc.PLC_read_back());
             Assert.Equal(program.Buffer, plc.ProgramData);
+
+            // Block one sent from an offset into the caller's buffer.
+            plc.PLC_down_01(program.Buffer, 800);
+            Assert.Equal(program.Buffer.Skip(800), KeptFrame().Skip(4).Take(800));
+
+            // With no device on the bus the writes fail, and the calls say so.
+            Environment.SetEnvironmentVariable("COMPARER_SLAVES", "0");
+            try
+            {
+                plc = new Plc();
+                Assert.False(plc.PLC_down_01(program.Buffer, 0));
+                Assert.False(plc.PLC_Enable(true));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("COMPARER_SLAVES", null);
+                Comparer.Init();
+            }
         }
     }
 }

@@ -127,14 +127,14 @@ namespace MiniBusTool
             dataGridView1.ClearSelection();
             dataGridView1.CurrentCell = null;
             // Polling starts only after the grids are built and slaveid is set, since All_Update
-            // uses both. IsBackground keeps this endless loop from holding the process open after
-            // the last foreground thread ends.
+            // uses both. IsBackground keeps this loop from holding the process open after the last
+            // foreground thread ends.
             th_all = new Thread(All_Update);
             th_all.IsBackground = true;
             th_all.Start();
         }
         /// <summary>
-        /// Created in E4O4_Load; runs All_Update for the life of the process.
+        /// Created in E4O4_Load; runs All_Update until the window is closed and disposed.
         /// </summary>
         Thread th_all = null;
         /// <summary>
@@ -145,7 +145,7 @@ namespace MiniBusTool
         /// </summary>
         private void All_Update()
         {
-            while (true)
+            while (!IsDisposed)
             {               
                 // Counts are read on every pass whatever tab is shown, so the live count grid
                 // stays current while settings tabs are open.

@@ -28,12 +28,9 @@ namespace SimplePlcExample
             program.Update();
 
             Plc plc = Plc.Instance;
-            plc.PLC_down_01(program.Buffer, 0);
-            Console.WriteLine("Block 1 read back matches: " + ReadBackMatches(plc, program.Buffer, 0));
-            plc.PLC_down_02(program.Buffer, Plc.PLC_DATA_LENGTH);
-            Console.WriteLine("Block 2 read back matches: " + ReadBackMatches(plc, program.Buffer, Plc.PLC_DATA_LENGTH));
-            plc.PLC_Enable(true);
-            Console.WriteLine("PLC switched on");
+            Console.WriteLine("Block 1 read back matches: " + (plc.PLC_down_01(program.Buffer, 0) && ReadBackMatches(plc, program.Buffer, 0)));
+            Console.WriteLine("Block 2 read back matches: " + (plc.PLC_down_02(program.Buffer, Plc.PLC_DATA_LENGTH) && ReadBackMatches(plc, program.Buffer, Plc.PLC_DATA_LENGTH)));
+            Console.WriteLine(plc.PLC_Enable(true) ? "PLC switched on" : "PLC did not take the switch");
 
             Console.WriteLine("IF   " + process.GetIfString());
             Console.WriteLine("THEN " + process.GetThenString());

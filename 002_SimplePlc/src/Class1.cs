@@ -58,9 +58,9 @@ namespace SimplePlc
 
         /// <summary>
         /// The data array must hold at least offset + 800 bytes. Bytes 804 to 997 of the frame are
-        /// sent as zero.
+        /// sent as zero. Returns false when the device does not take the frame.
         /// </summary>
-        public void Write_0x8800(int slave_no, byte cmd, byte[] data, int offset)
+        public bool Write_0x8800(int slave_no, byte cmd, byte[] data, int offset)
         {
             byte[] buf = new byte[SDO_SIZE];
 
@@ -86,18 +86,19 @@ namespace SimplePlc
             IntPtr ptrBuf = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(buf[0]) * buf.Length);
 
             System.Runtime.InteropServices.Marshal.Copy(buf, 0, ptrBuf, buf.Length);
-            Comparer.SdoWrite(slave_no, 0x8800, 0x00, 0, SDO_SIZE, ptrBuf, EC_TIMEOUTSAFE);
+            int result = Comparer.SdoWrite(slave_no, 0x8800, 0x00, 0, SDO_SIZE, ptrBuf, EC_TIMEOUTSAFE);
             // The unmanaged buffer is freed only after the blocking write returns.
             System.Runtime.InteropServices.Marshal.FreeHGlobal(ptrBuf);
+            return result != 0;
         }
 
-        public void PLC_down_01(byte[] buf, int offset)
+        public bool PLC_down_01(byte[] buf, int offset)
         {
-            Write_0x8800(1, PLC_DOWNLOAD_01_HEADER, buf, 0);
+            return Write_0x8800(1, PLC_DOWNLOAD_01_HEADER, buf, offset);
         }
-        public void PLC_down_02(byte[] buf, int offset)
+        public bool PLC_down_02(byte[] buf, int offset)
         {
-            Write_0x8800(1, PLC_DOWNLOAD_02_HEADER, buf, offset);
+            return Write_0x8800(1, PLC_DOWNLOAD_02_HEADER, buf, offset);
         }
         /// <summary>
         /// 解析接收数据，存储到ProgramData和Info
@@ -144,12 +145,12 @@ namespace SimplePlc
             return true;
             
         }
-        public void PLC_Enable(bool en)
+        public bool PLC_Enable(bool en)
         {
             byte[] buf = new byte[1 * SDO_SIZE];
 
             buf[0] = (byte)(en ? 1 : 0);
-            Write_0x8800(1, (byte)PLC_EN_SET_CMD_HEADER, buf, 0);
+            return Write_0x8800(1, (byte)PLC_EN_SET_CMD_HEADER, buf, 0);
         }
     }
 
