@@ -121,21 +121,21 @@ namespace MiniBusTool
                         // Each set bit j adds "j、" to the box. For example, a mask of 0x005 shows
                         // "0、2、". Bits 0..9 are checked for lines, 0..3 for presets and 0..7 for
                         // dynamic comparators; higher bits are ignored.
-                        if ((((uint)GlobalVar.trig_bindingline[slaveid - 1, i]) & (1 << j)) == (1 << j))
+                        if ((GlobalVar.trig_bindingline[slaveid - 1, i] & (1 << j)) == (1 << j))
                         {
                             txttrglines[i].AppendText(j + "、");
                         }
                     }
                     for (int j = 0; j < 4; j++)
                     {
-                        if ((((uint)GlobalVar.trig_bindingpre[slaveid - 1, i]) & (1 << j)) == (1 << j))
+                        if ((GlobalVar.trig_bindingpre[slaveid - 1, i] & (1 << j)) == (1 << j))
                         {
                             txttrgpres[i].AppendText(j + "、");
                         }
                     }
                     for (int j = 0; j < 8; j++)
                     {
-                        if ((((uint)GlobalVar.trig_bindingdy[slaveid - 1, i]) & (1 << j)) == (1 << j))
+                        if ((GlobalVar.trig_bindingdy[slaveid - 1, i] & (1 << j)) == (1 << j))
                         {
                             txttrgdys[i].AppendText(j + "、");
                         }
@@ -286,7 +286,7 @@ namespace MiniBusTool
             // The capture from this press is released before the system command is sent to the
             // form's own handle.
             ReleaseCapture();
-            E4O4.SendMessage(this.Handle, E4O4.WM_SYSCOMMAND, 0xF012, 0);
+            E4O4.SendMessage(this.Handle, E4O4.WM_SYSCOMMAND, E4O4.SC_MOVE, 0);
         }
 
         /// <summary>
@@ -329,7 +329,7 @@ namespace MiniBusTool
             // Each page holds 8 FIFOs of 8000 entries, 8 * 8000 = 64000, so pages and FIFOs never
             // overlap. For example, page 1, FIFO 2 gives 0x7800 + 64000 + 16000 = 30720 + 80000 =
             // 110720.
-            int Fifodataoft = 0x00007800 + 64000 * page + 8000 * FIFOID;
+            int Fifodataoft = 0x00007800 + 64000 * page + FifoCapacity * FIFOID;
             // The count is split into full 240-entry reads plus a remainder. For example, 500
             // gives 2 full reads at indices 0 and 240 and a remainder of 20, read from index 480.
             int cnt0 = buffer1[0] / 240;
@@ -357,7 +357,7 @@ namespace MiniBusTool
             lctdevice.MiniEcatLib.GetSramByTCP((short)slaveid, CntAdr1, ref buffer1[0]);
             txt_fifo1.Text = buffer1[0].ToString();
             buffer1[0] = Math.Max(0, Math.Min(buffer1[0], FifoCapacity));
-            Fifodataoft = 0x00007800 + 64000 * page + 8000 * FIFOID;
+            Fifodataoft = 0x00007800 + 64000 * page + FifoCapacity * FIFOID;
             int cnt1 = buffer1[0] / 240;
             int ycnt1 = buffer1[0] % 240;
             for (int i = 0; i < cnt1; i++)
@@ -379,7 +379,7 @@ namespace MiniBusTool
             lctdevice.MiniEcatLib.GetSramByTCP((short)slaveid, CntAdr2, ref buffer1[0]);
             txt_fifo2.Text = buffer1[0].ToString();
             buffer1[0] = Math.Max(0, Math.Min(buffer1[0], FifoCapacity));
-            Fifodataoft = 0x00007800 + 64000 * page + 8000 * FIFOID;
+            Fifodataoft = 0x00007800 + 64000 * page + FifoCapacity * FIFOID;
             int cnt2 = buffer1[0] / 240;
             int ycnt2 = buffer1[0] % 240;
             for (int i = 0; i < cnt2; i++)
@@ -401,7 +401,7 @@ namespace MiniBusTool
             lctdevice.MiniEcatLib.GetSramByTCP((short)slaveid, CntAdr3, ref buffer1[0]);
             txt_fifo3.Text = buffer1[0].ToString();
             buffer1[0] = Math.Max(0, Math.Min(buffer1[0], FifoCapacity));
-            Fifodataoft = 0x00007800 + 64000 * page + 8000 * FIFOID;
+            Fifodataoft = 0x00007800 + 64000 * page + FifoCapacity * FIFOID;
             int cnt3 = buffer1[0] / 240;
             int ycnt3 = buffer1[0] % 240;
             for (int i = 0; i < cnt3; i++)
@@ -424,7 +424,7 @@ namespace MiniBusTool
             lctdevice.MiniEcatLib.GetSramByTCP((short)slaveid, CntAdr4, ref buffer1[0]);
             txt_fifo4.Text = buffer1[0].ToString();
             buffer1[0] = Math.Max(0, Math.Min(buffer1[0], FifoCapacity));
-            Fifodataoft = 0x00007800 + 64000 * page + 8000 * FIFOID;
+            Fifodataoft = 0x00007800 + 64000 * page + FifoCapacity * FIFOID;
 
             int cnt4 = buffer1[0] / 240;
             int ycnt4 = buffer1[0] % 240;
@@ -448,7 +448,7 @@ namespace MiniBusTool
             lctdevice.MiniEcatLib.GetSramByTCP((short)slaveid, CntAdr5, ref buffer1[0]);
             txt_fifo5.Text = buffer1[0].ToString();
             buffer1[0] = Math.Max(0, Math.Min(buffer1[0], FifoCapacity));
-            Fifodataoft = 0x00007800 + 64000 * page + 8000 * FIFOID;
+            Fifodataoft = 0x00007800 + 64000 * page + FifoCapacity * FIFOID;
 
             int cnt5 = buffer1[0] / 240;
             int ycnt5 = buffer1[0] % 240;
@@ -471,7 +471,7 @@ namespace MiniBusTool
             lctdevice.MiniEcatLib.GetSramByTCP((short)slaveid, CntAdr6, ref buffer1[0]);
             txt_fifo6.Text = buffer1[0].ToString();
             buffer1[0] = Math.Max(0, Math.Min(buffer1[0], FifoCapacity));
-            Fifodataoft = 0x00007800 + 64000 * page + 8000 * FIFOID;
+            Fifodataoft = 0x00007800 + 64000 * page + FifoCapacity * FIFOID;
 
             int cnt6 = buffer1[0] / 240;
             int ycnt6 = buffer1[0] % 240;
@@ -494,7 +494,7 @@ namespace MiniBusTool
             lctdevice.MiniEcatLib.GetSramByTCP((short)slaveid, CntAdr7, ref buffer1[0]);
             txt_fifo7.Text = buffer1[0].ToString();
             buffer1[0] = Math.Max(0, Math.Min(buffer1[0], FifoCapacity));
-            Fifodataoft = 0x00007800 + 64000 * page + 8000 * FIFOID;
+            Fifodataoft = 0x00007800 + 64000 * page + FifoCapacity * FIFOID;
 
             int cnt7 = buffer1[0] / 240;
             int ycnt7 = buffer1[0] % 240;
