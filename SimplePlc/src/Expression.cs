@@ -175,7 +175,6 @@ namespace SimplePlc
         /// <returns>If load success</returns>
         public Boolean LoadFormBuffer(byte[] buf, int offset, int len)
         {
-            Int32 tmp;
             if (buf == null)
             {
                 return false;
@@ -225,8 +224,7 @@ namespace SimplePlc
             Oper = (Expression.Operator)(Buffer[4]);
             // Only Buffer[5] is ever written non-zero by Update, so a value packed here and read
             // back is 0 or 1; bytes 6 to 8 are read little-endian, e.g. 01 00 00 00 gives 1.
-            tmp = Buffer[5] + (Buffer[6] << 8) + (Buffer[7] << 16) + (Buffer[8] << 24);
-            Val = (UInt32)tmp;
+            Val = (UInt32)(Buffer[5] + (Buffer[6] << 8) + (Buffer[7] << 16) + (Buffer[8] << 24));
             if (Buffer[9] == 0)
             {
                 Log = Expression.Logic.AND;
@@ -380,7 +378,6 @@ namespace SimplePlc
         /// <returns>Return true if load success</returns>
         public Boolean LoadFromBuffer(byte[] buf, int offset, int len)
         {
-            Int32 tmp;
             if (buf == null)
             {
                 return false;
@@ -421,8 +418,7 @@ namespace SimplePlc
             }
             // The reserved bytes 4 and 9 are never taken from the buffer; they always load as 0.
             ReserveOpe = 0;
-            tmp = Buffer[5] + (Buffer[6] << 8) + (Buffer[7] << 16) + (Buffer[8] << 24);
-            Val = (UInt32)tmp;
+            Val = (UInt32)(Buffer[5] + (Buffer[6] << 8) + (Buffer[7] << 16) + (Buffer[8] << 24));
 
             Reserve9 = 0;
             return true;
@@ -482,8 +478,7 @@ namespace SimplePlc
                 ThenArray[i] = new Exp_THEN();
             }
             // Four IF/THEN pairs of 10 bytes each, 4 * (10 + 10) = 80.
-            int bufLen = 80;
-            Buffer = new byte[bufLen];
+            Buffer = new byte[80];
         }
 
         /// <summary>
@@ -612,8 +607,7 @@ namespace SimplePlc
                 ProcessArray[i] = new Exp_Process();
             }
             // Twenty processes of 80 bytes give a 1600-byte program image.
-            int bufLen = ProcessArray[0].Buffer.Length * 20;
-            Buffer = new byte[bufLen];
+            Buffer = new byte[ProcessArray[0].Buffer.Length * 20];
         }
 
         /// <summary>

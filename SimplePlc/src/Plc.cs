@@ -109,7 +109,7 @@ namespace SimplePlc
             IntPtr ptrBuf = System.Runtime.InteropServices.Marshal.AllocHGlobal(SDO_SIZE);
             int size = SDO_SIZE;
 
-            if (Comparer.SdoRead(1, 0x8800, 0x00, (short)0, ref size, ptrBuf, EC_TIMEOUTRXM) == 0)
+            if (Comparer.SdoRead(1, 0x8800, 0x00, 0, ref size, ptrBuf, EC_TIMEOUTRXM) == 0)
             {
                 System.Runtime.InteropServices.Marshal.FreeHGlobal(ptrBuf);
                 return false;
@@ -150,7 +150,7 @@ namespace SimplePlc
             byte[] buf = new byte[1 * SDO_SIZE];
 
             buf[0] = (byte)(en ? 1 : 0);
-            return Write_0x8800(1, (byte)PLC_EN_SET_CMD_HEADER, buf, 0);
+            return Write_0x8800(1, PLC_EN_SET_CMD_HEADER, buf, 0);
         }
     }
 
